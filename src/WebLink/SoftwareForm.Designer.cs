@@ -30,7 +30,7 @@ namespace Autorun2015.WebLink
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            global::System.Resources.ComponentResourceManager resources = new global::System.Resources.ComponentResourceManager(typeof(SoftwareForm));
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(SoftwareForm));
             this.tabControl1 = new ObbeTix.AutorunCommon.Controls.NoHeaderTabControl();
             this.USBTagetTabPage = new System.Windows.Forms.TabPage();
             this.RefreshUsbButton = new System.Windows.Forms.Button();

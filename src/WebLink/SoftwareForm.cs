@@ -108,9 +108,16 @@ namespace Autorun2015.WebLink
 
         private void RefreshUSBList()
         {
-            uSBStickBindingSource.DataSource = USBStick.GetUSBList();
-            // Replacing the data source resets the selection, so Next is enabled only when some
-            // drive is selected. An empty list leaves it disabled.
+            var chosen = UsbLlistBox.SelectedItem as USBStick;
+            var sticks = USBStick.GetUSBList();
+            uSBStickBindingSource.DataSource = sticks;
+            // Replacing the data source resets the selection, so the chosen drive is selected again
+            // while it is still plugged in. Next is enabled only when some drive is selected. An
+            // empty list leaves it disabled.
+            if (chosen != null)
+            {
+                UsbLlistBox.SelectedIndex = sticks.FindIndex(s => s.DriveLetter == chosen.DriveLetter);
+            }
             NextButton.Enabled = UsbLlistBox.SelectedItem != null;
         }
 
@@ -147,11 +154,11 @@ namespace Autorun2015.WebLink
             BackgroundWorker.ReportProgress(0, CopyDialog.STATE.COPY_FILES);
             // SelectedUSB is read from the binding source off the UI thread.
             bool copyingSucessfull = new Software(this.GetResource<string>("WebLink_Path", Autorun2015.Resources.WebLink.ResourceManager)).CopyToUSB(SelectedUSB.DriveLetter, false);
-            BackgroundWorker.ReportProgress(0, copyingSucessfull ? CopyDialog.STATE.COPY : CopyDialog.STATE.COPY_ERROR);
+            BackgroundWorker.ReportProgress(0, copyingSucessfull ? CopyDialog.STATE.COPY_FILES_SUCCEED : CopyDialog.STATE.COPY_FILES_ERROR);
 
             BackgroundWorker.ReportProgress(0, CopyDialog.STATE.EJECT_USB);
             bool ejectSuccessful = SelectedUSB.Eject();
-            BackgroundWorker.ReportProgress(0, ejectSuccessful ? CopyDialog.STATE.EJECT_USB_Finished : CopyDialog.STATE.EJECT_USB_ERROR);
+            BackgroundWorker.ReportProgress(0, ejectSuccessful ? CopyDialog.STATE.EJECT_USB_SUCCEED : CopyDialog.STATE.EJECT_USB_ERROR);
 
             BackgroundWorker.ReportProgress(0, CopyDialog.STATE.DONE);
         }

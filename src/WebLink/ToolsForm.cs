@@ -7,7 +7,7 @@ using Autorun2015.Resources;
 
 namespace Autorun2015.WebLink
 {
-    public class ToolsForm : BaseToolForm
+    public partial class ToolsForm : BaseToolForm
     {
         private CopyDialog copyDialog;
 
@@ -145,7 +145,14 @@ namespace Autorun2015.WebLink
         }
         private void RefreshUSBList()
         {
-            uSBStickBindingSource.DataSource = USBStick.GetUSBList();
+            var chosen = UsbLlistBox.SelectedItem as USBStick;
+            var sticks = USBStick.GetUSBList();
+            uSBStickBindingSource.DataSource = sticks;
+            // The chosen drive stays selected across a refresh while it is still plugged in.
+            if (chosen != null)
+            {
+                UsbLlistBox.SelectedIndex = sticks.FindIndex(s => s.DriveLetter == chosen.DriveLetter);
+            }
             NextButton.Enabled = UsbLlistBox.SelectedItem != null;
         }
         private void RefreshUSBListTimer_Tick(object sender, EventArgs e)
