@@ -59,7 +59,7 @@ namespace Autorun2015.WebLink
         public bool Eject()
         {
             bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
-            var start = new ProcessStartInfo(windows ? "mountvol" : "umount", windows ? $"\"{DriveLetter}\" /p" : $"\"{DriveLetter}\"")
+            var start = new ProcessStartInfo(windows ? "mountvol" : "umount", windows ? $"{DriveLetter} /p" : $"\"{DriveLetter}\"")
             {
                 UseShellExecute = false,
                 CreateNoWindow = true
