@@ -31,7 +31,7 @@ namespace Autorun2015.WebLink
         }
 
         /// <summary>
-        /// The drive's root, e.g. "E:\" on Windows or "/media/STICK/" on Linux.
+        /// The drive's root, e.g. "E:\" on Windows or "/media/STICK" on Linux under Mono.
         /// </summary>
         public string DriveLetter => drive.RootDirectory.FullName;
 
