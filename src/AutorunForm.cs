@@ -202,14 +202,18 @@ namespace Autorun2015
         /// </summary>
         private void WebLinkSoftware_Click(object sender, EventArgs e)
         {
-            var form = new SoftwareForm();
-            form.ShowDialog();
+            using (var form = new SoftwareForm())
+            {
+                form.ShowDialog();
+            }
         }
 
         private void WebLinkTools_Click(object sender, EventArgs e)
         {
-            var form = new ToolsForm();
-            form.ShowDialog();
+            using (var form = new ToolsForm())
+            {
+                form.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -218,8 +222,10 @@ namespace Autorun2015
         /// </summary>
         private void BrowseDocumentation_Click(object sender, EventArgs e)
         {
-            var form = new DocumentationBrowserForm(@".\Documentation");
-            form.ShowDialog();
+            using (var form = new DocumentationBrowserForm(@".\Documentation"))
+            {
+                form.ShowDialog();
+            }
         }
 
         private void Exit_Click(object sender, EventArgs e)

@@ -618,6 +618,8 @@ namespace ObbeTix.AutorunCommon.Controls {
             // Remembered so a resize can redraw the same state without knowing which mouse event
             // chose it.
             this.usedIcon = icon;
+            // The image shown before is released once the new one is in place.
+            var previousImage = this.Image;
             // A null icon clears the image instead of failing, so Init and the mouse handlers
             // accept missing hover or down icons. The button then shows nothing in that state.
             if(usedIcon == null)
@@ -628,9 +630,12 @@ namespace ObbeTix.AutorunCommon.Controls {
                 // size, so a 32x32 button uses a 32x32 entry if there is one rather than
                 // stretching a small one. A zero-sized control gets a zero-sized request here, so
                 // give the button a size before calling Init.
-                this.Image = new System.Drawing.Icon(usedIcon, new System.Drawing.Size(this.Width, this.Height)).ToBitmap();
+                using (var sizedIcon = new System.Drawing.Icon(usedIcon, new System.Drawing.Size(this.Width, this.Height)))
+                    this.Image = sizedIcon.ToBitmap();
 
             }
+            if(previousImage != null)
+                previousImage.Dispose();
         }
 
         /// <summary>

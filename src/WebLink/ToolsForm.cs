@@ -37,12 +37,23 @@ namespace Autorun2015.WebLink
             NextButton.Text = IsLastStep() ? "Create" : "Next >";
 
             // infomation icon
-            var fontSize = InstructionsButton.CreateGraphics().MeasureString(InstructionsButton.Text, InstructionsButton.Font);
+            SizeF fontSize;
+            using (var graphics = InstructionsButton.CreateGraphics())
+            {
+                fontSize = graphics.MeasureString(InstructionsButton.Text, InstructionsButton.Font);
+            }
             var sz = fontSize.ToSize();
             // The icon is square, with its side set to the measured height of the button text, so
             // it matches the font.
-            Image infomationIcon = new Icon(Resources.WebLink.information, sz.Height, sz.Height).ToBitmap();
+            Image infomationIcon;
+            using (var icon = new Icon(Resources.WebLink.information, sz.Height, sz.Height))
+            {
+                infomationIcon = icon.ToBitmap();
+            }
+            // The icon of the previous page is released once the new one is shown.
+            var previousIcon = InstructionsButton.Image;
             InstructionsButton.Image = infomationIcon;
+            previousIcon?.Dispose();
         }
 
         private bool IsLastStep()
@@ -180,8 +191,10 @@ namespace Autorun2015.WebLink
 
         private void InstructionsButton_Click(object sender, EventArgs e)
         {
-            InstructionsDialog d = new InstructionsDialog(SelectedTool.Instructions);
-            d.ShowDialog();
+            using (InstructionsDialog d = new InstructionsDialog(SelectedTool.Instructions))
+            {
+                d.ShowDialog();
+            }
         }
 
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)

@@ -24,6 +24,7 @@ namespace Autorun2015.Tests
         public void CreateCopiesTheChosenToolWithItsEditedParameters()
         {
             using (var workspace = new Workspace())
+            using (var first = new Stick("autorun-test-s"))
             using (var stick = new Stick("autorun-test-t"))
             {
                 WriteTools(workspace);
@@ -44,7 +45,9 @@ namespace Autorun2015.Tests
                             Next(form);
                         }),
                         Ui.On<ToolsForm>(form => Ui.SelectStick(Ui.Find<ListBox>(form, "UsbLlistBox"), stick),
-                            ready: form => Ui.Find<ListBox>(form, "UsbLlistBox").Items.Count > 0),
+                            ready: form => Ui.Find<ListBox>(form, "UsbLlistBox").Items.Count > 1),
+                        // The list refreshes every 100 ms; the chosen stick must stay chosen.
+                        Ui.Pause(500),
                         Ui.On<ToolsForm>(form => Next(form)),
                         Ui.On<ToolsForm>(form => Next(form), modal: true),
                         Ui.On<CopyDialog>(dialog =>
@@ -60,6 +63,8 @@ namespace Autorun2015.Tests
                 Assert.Equal("speed=19200", File.ReadAllText(Path.Combine(stick.Folder, "Parameters.txt")));
                 Assert.Equal("alpha", File.ReadAllText(Path.Combine(stick.Folder, "bin", "alpha.bin")));
                 Assert.True(File.Exists(Path.Combine(stick.Folder, "Description.txt")));
+                Assert.True(first.Mounted);
+                Assert.Empty(Directory.GetFileSystemEntries(first.Folder));
             }
         }
 
