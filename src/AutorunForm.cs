@@ -30,8 +30,7 @@ namespace Autorun2015
         /// </summary>
         private void InitializeForm()
         {
-            string version = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion;
-            SoftwareVersion = version;
+            SoftwareVersion = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion;
 
             Title = this.GetResource<string>("Text_Title", AutorunFormResources.ResourceManager);
             Icon = this.GetResource<Icon>("ApplicationIcon", CommonResources.ResourceManager);

@@ -116,8 +116,7 @@ namespace Autorun2015.WebLink
             {
                 // Tools without parameters skip straight to the drive page; PreviousTabPage
                 // applies the same rule in reverse so Back lands where Next came from.
-                TabPage nextTab = SelectedTool.HasParameters ? ParameterTabPage : USBTagetTabPage;
-                tabControl1.SelectedTab = nextTab;
+                tabControl1.SelectedTab = SelectedTool.HasParameters ? ParameterTabPage : USBTagetTabPage;
             }
             else
             {
@@ -134,8 +133,7 @@ namespace Autorun2015.WebLink
             {
                 // Mirrors the skip in NextTabPage; both checks must stay in step or Back and Next
                 // will disagree.
-                TabPage prevTab = SelectedTool.HasParameters ? ParameterTabPage : ToolsTabPage;
-                tabControl1.SelectedTab = prevTab;
+                tabControl1.SelectedTab = SelectedTool.HasParameters ? ParameterTabPage : ToolsTabPage;
             }
             else
             {
@@ -191,9 +189,9 @@ namespace Autorun2015.WebLink
 
         private void InstructionsButton_Click(object sender, EventArgs e)
         {
-            using (InstructionsDialog d = new InstructionsDialog(SelectedTool.Instructions))
+            using (var dialog = new InstructionsDialog(SelectedTool.Instructions))
             {
-                d.ShowDialog();
+                dialog.ShowDialog();
             }
         }
 
